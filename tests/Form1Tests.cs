@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using System.Xml;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -18,9 +19,19 @@ namespace ColorThemeCreator.Tests
             Directory.CreateDirectory(folder);
             File.WriteAllText(Path.Combine(folder, "colors_themes.xml"), themesXml);
             Directory.SetCurrentDirectory(folder);
+            return Open();
+        }
+
+        static Form1 Open()
+        {
             Form1 form = new Form1();
             form.Show();
             return form;
+        }
+
+        static string Shipped()
+        {
+            return File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "colors_themes.xml"));
         }
 
         static string Themes(params string[] names)
@@ -50,6 +61,20 @@ namespace ColorThemeCreator.Tests
             TrackBar bar = Get<TrackBar>(form, trackBar);
             bar.Value = value;
             Raise(bar, "OnScroll");
+        }
+
+        static void Save(Form1 form, string name)
+        {
+            Get<TextBox>(form, "TextBoxName").Text = name;
+            Get<Button>(form, "SaveBtn").PerformClick();
+        }
+
+        static string[] Theme(string cell2, string cell30)
+        {
+            string[] colors = Enumerable.Repeat("#000000", 30).ToArray();
+            colors[1] = cell2;
+            colors[29] = cell30;
+            return colors;
         }
 
         static string[] Cells(Form1 form)
@@ -118,6 +143,57 @@ namespace ColorThemeCreator.Tests
                 File.WriteAllText(other, Themes("Day", "Sea"));
                 form.ChargeThemes(other);
                 Assert.Equal(new object[] { "Day", "Sea" }, Get<ListBox>(form, "ListBoxTheme").Items.Cast<object>());
+            }
+        }
+
+        [Fact]
+        public void SaveWritesTheThemeIntoTheShippedFileAndListsIt()
+        {
+            using (Form1 form = Start(Shipped()))
+            {
+                Click(form, "LblColor2");
+                Move(form, "TrackBarRed", 200);
+                Click(form, "LblColor30");
+                Move(form, "TrackBarBlue", 100);
+                Click(form, "TLPColorTable");
+                Move(form, "TrackBarGreen", 50);
+                Save(form, "Night");
+
+                XmlDocument saved = new XmlDocument();
+                saved.Load("colors_themes.xml");
+                XmlNodeList children = saved.SelectSingleNode("/themes/theme[@name='Night']").ChildNodes;
+                Assert.Equal(Enumerable.Repeat("color", 30).Concat(new[] { "background" }), children.Cast<XmlNode>().Select(n => n.Name));
+                Assert.Equal(Theme("#C80000", "#000064").Concat(new[] { "#003200" }), children.Cast<XmlNode>().Select(n => n.InnerText));
+                Assert.Equal(new object[] { "Night" }, Get<ListBox>(form, "ListBoxTheme").Items.Cast<object>());
+            }
+        }
+
+        [Fact]
+        public void SelectingASavedThemeAfterARestartPutsItsColorsBack()
+        {
+            using (Form1 form = Start(Shipped()))
+            {
+                Click(form, "LblColor2");
+                Move(form, "TrackBarRed", 200);
+                Save(form, "Day");
+                Click(form, "LblColor30");
+                Move(form, "TrackBarGreen", 100);
+                Click(form, "TLPColorTable");
+                Move(form, "TrackBarBlue", 50);
+                Save(form, "Night");
+            }
+            using (Form1 form = Open())
+            {
+                ListBox list = Get<ListBox>(form, "ListBoxTheme");
+                TableLayoutPanel table = Get<TableLayoutPanel>(form, "TLPColorTable");
+                list.SelectedIndex = list.Items.IndexOf("Night");
+                Assert.Equal(Theme("#C80000", "#006400"), Cells(form));
+                Assert.Equal(System.Drawing.Color.FromArgb(0, 0, 50).ToArgb(), table.BackColor.ToArgb());
+
+                list.SelectedIndex = list.Items.IndexOf("Day");
+                Assert.Equal(Theme("#C80000", "#000000"), Cells(form));
+                Assert.Equal(System.Drawing.Color.Black.ToArgb(), table.BackColor.ToArgb());
+                Assert.Equal("Day", Get<TextBox>(form, "TextBoxName").Text);
             }
         }
     }
