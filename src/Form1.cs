@@ -16,13 +16,15 @@ namespace ColorThemeCreator
         // Variables
         Label lastSelected = new Label();
         XmlDocument doc = new XmlDocument();
-        string xmlPath = "";
+        string xmlPath = "colors_themes.xml";
 
         public Form1()
         {
             InitializeComponent();
             if (System.IO.File.Exists("colors_themes.xml"))
                 ChargeThemes("colors_themes.xml");
+            else
+                doc.LoadXml("<themes />");
         }
         // les methodes
 

@@ -12,12 +12,13 @@ namespace ColorThemeCreator.Tests
 {
     public class Form1Tests
     {
-        // Form1 as Program creates it, started in a new working folder holding the given colors_themes.xml
+        // Form1 as Program creates it, started in a new working folder holding the given colors_themes.xml, or none if null
         static Form1 Start(string themesXml)
         {
             string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
             Directory.CreateDirectory(folder);
-            File.WriteAllText(Path.Combine(folder, "colors_themes.xml"), themesXml);
+            if (themesXml != null)
+                File.WriteAllText(Path.Combine(folder, "colors_themes.xml"), themesXml);
             Directory.SetCurrentDirectory(folder);
             return Open();
         }
@@ -146,10 +147,12 @@ namespace ColorThemeCreator.Tests
             }
         }
 
-        [Fact]
-        public void SaveWritesTheThemeIntoTheShippedFileAndListsIt()
+        [Theory]
+        [InlineData(true)]
+        [InlineData(false)]
+        public void SaveWritesTheThemeIntoTheShippedOrAMissingFileAndListsIt(bool shipped)
         {
-            using (Form1 form = Start(Shipped()))
+            using (Form1 form = Start(shipped ? Shipped() : null))
             {
                 Click(form, "LblColor2");
                 Move(form, "TrackBarRed", 200);
