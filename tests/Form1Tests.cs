@@ -10,17 +10,26 @@ using Xunit;
 
 namespace ColorThemeCreator.Tests
 {
-    public class Form1Tests
+    public class Form1Tests : IDisposable
     {
+        static string folder;
+
         // Form1 as Program creates it, started in a new working folder holding the given colors_themes.xml, or none if null
         static Form1 Start(string themesXml)
         {
-            string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+            folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
             Directory.CreateDirectory(folder);
             if (themesXml != null)
                 File.WriteAllText(Path.Combine(folder, "colors_themes.xml"), themesXml);
             Directory.SetCurrentDirectory(folder);
             return Open();
+        }
+
+        // the test's working folder goes when the test ends
+        public void Dispose()
+        {
+            Directory.SetCurrentDirectory(Path.GetTempPath());
+            Directory.Delete(folder, true);
         }
 
         static Form1 Open()
@@ -140,7 +149,7 @@ namespace ColorThemeCreator.Tests
         {
             using (Form1 form = Start(Themes("Night")))
             {
-                string other = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xml");
+                string other = Path.Combine(folder, "other.xml");
                 File.WriteAllText(other, Themes("Day", "Sea"));
                 form.ChargeThemes(other);
                 Assert.Equal(new object[] { "Day", "Sea" }, Get<ListBox>(form, "ListBoxTheme").Items.Cast<object>());
