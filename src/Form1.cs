@@ -82,7 +82,7 @@ namespace ColorThemeCreator
         private void LblColor_Click(object sender, EventArgs e)
         {
             ChargeColor((Label)sender);
-            if ((object)lastSelected == (object)LblActualColor)
+            if (lastSelected == LblActualColor)
             {
                 TLPColorTable.Margin = new Padding(0);
                 TLPColorTable.Padding = new Padding(2);
@@ -101,27 +101,27 @@ namespace ColorThemeCreator
             lastSelected.BorderStyle = BorderStyle.None;
             ((TableLayoutPanel)sender).Padding = new Padding(0);
             ((TableLayoutPanel)sender).Margin = new Padding(2);
-            lastSelected = (Label)LblActualColor;
+            lastSelected = LblActualColor;
         }
 
         private void TrackBar_Scroll(object sender, EventArgs e)
         {
-            if (sender == (object)TrackBarRed)
+            if (sender == TrackBarRed)
             {
                 actualColor.ChangeRed(((TrackBar)sender).Value);
                 LblRedValue.Text = ((TrackBar)sender).Value.ToString();
             }
-            else if (sender == (object)TrackBarGreen)
+            else if (sender == TrackBarGreen)
             {
                 actualColor.ChangeGreen(((TrackBar)sender).Value);
                 LblGreenValue.Text = ((TrackBar)sender).Value.ToString();
             }
-            else if (sender == (object)TrackBarBlue)
+            else if (sender == TrackBarBlue)
             {
                 actualColor.ChangeBlue(((TrackBar)sender).Value);
                 LblBlueValue.Text = ((TrackBar)sender).Value.ToString();
             }
-            if ((object)lastSelected == (object)LblActualColor)
+            if (lastSelected == LblActualColor)
             {
                 this.ChangeBackgroundColor(actualColor);
             }
