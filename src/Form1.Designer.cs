@@ -44,7 +44,7 @@ namespace ColorThemeCreator
         private System.Windows.Forms.Label LblRed;
         private System.Windows.Forms.Label LblRedValue;
         private System.Windows.Forms.Label LblGreen;
-        private System.Windows.Forms.Label LbeBlue;
+        private System.Windows.Forms.Label LblBlue;
         private System.Windows.Forms.TrackBar TrackBarGreen;
         private System.Windows.Forms.TrackBar TrackBarBlue;
         private System.Windows.Forms.Label LblGreenValue;
@@ -113,7 +113,7 @@ namespace ColorThemeCreator
             this.LblRed = new System.Windows.Forms.Label();
             this.LblRedValue = new System.Windows.Forms.Label();
             this.LblGreen = new System.Windows.Forms.Label();
-            this.LbeBlue = new System.Windows.Forms.Label();
+            this.LblBlue = new System.Windows.Forms.Label();
             this.TrackBarBlue = new System.Windows.Forms.TrackBar();
             this.LblGreenValue = new System.Windows.Forms.Label();
             this.LblBlueValue = new System.Windows.Forms.Label();
@@ -777,7 +777,7 @@ namespace ColorThemeCreator
             this.TLPCreateColor.Controls.Add(this.LblRed, 0, 0);
             this.TLPCreateColor.Controls.Add(this.LblRedValue, 2, 0);
             this.TLPCreateColor.Controls.Add(this.LblGreen, 0, 1);
-            this.TLPCreateColor.Controls.Add(this.LbeBlue, 0, 2);
+            this.TLPCreateColor.Controls.Add(this.LblBlue, 0, 2);
             this.TLPCreateColor.Controls.Add(this.TrackBarBlue, 1, 2);
             this.TLPCreateColor.Controls.Add(this.LblGreenValue, 2, 1);
             this.TLPCreateColor.Controls.Add(this.LblBlueValue, 2, 2);
@@ -844,19 +844,19 @@ namespace ColorThemeCreator
             this.LblGreen.Text = "G";
             this.LblGreen.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
-            // LbeBlue
+            // LblBlue
             // 
-            this.LbeBlue.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            this.LblBlue.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.LbeBlue.ForeColor = System.Drawing.Color.Blue;
-            this.LbeBlue.Location = new System.Drawing.Point(0, 80);
-            this.LbeBlue.Margin = new System.Windows.Forms.Padding(0);
-            this.LbeBlue.Name = "LbeBlue";
-            this.LbeBlue.Size = new System.Drawing.Size(15, 40);
-            this.LbeBlue.TabIndex = 6;
-            this.LbeBlue.Text = "B";
-            this.LbeBlue.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.LblBlue.ForeColor = System.Drawing.Color.Blue;
+            this.LblBlue.Location = new System.Drawing.Point(0, 80);
+            this.LblBlue.Margin = new System.Windows.Forms.Padding(0);
+            this.LblBlue.Name = "LblBlue";
+            this.LblBlue.Size = new System.Drawing.Size(15, 40);
+            this.LblBlue.TabIndex = 6;
+            this.LblBlue.Text = "B";
+            this.LblBlue.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // TrackBarBlue
             // 
