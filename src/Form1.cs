@@ -21,8 +21,8 @@ namespace ColorThemeCreator
         public Form1()
         {
             InitializeComponent();
-            if (System.IO.File.Exists("colors_themes.xml"))
-                ChargeThemes("colors_themes.xml");
+            if (System.IO.File.Exists(xmlPath))
+                ChargeThemes(xmlPath);
             else
                 doc.LoadXml("<themes />");
         }
