@@ -21,7 +21,7 @@ namespace ColorThemeCreator
         public Form1()
         {
             InitializeComponent();
-            if (System.IO.File.Exists(xmlPath))
+            if (File.Exists(xmlPath))
                 ChargeThemes(xmlPath);
             else
                 doc.LoadXml("<themes />");

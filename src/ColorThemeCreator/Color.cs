@@ -66,7 +66,7 @@ namespace ColorThemeCreator
 
         #region Static methods
         public static System.Drawing.Color ColorFromString(string color){
-            return System.Drawing.ColorTranslator.FromHtml(color);
+            return ColorTranslator.FromHtml(color);
         }
         #endregion
 
