@@ -57,6 +57,9 @@ namespace ColorThemeCreator
             TrackBarRed.Value = tempColor.Item1;
             TrackBarGreen.Value = tempColor.Item2;
             TrackBarBlue.Value = tempColor.Item3;
+            LblRedValue.Text = TrackBarRed.Value.ToString();
+            LblGreenValue.Text = TrackBarGreen.Value.ToString();
+            LblBlueValue.Text = TrackBarBlue.Value.ToString();
             LblActualColor.BackColor = Color.ColorFromString(actualColor.GetColor());
             LblActualColor.ForeColor = Color.ColorFromString(actualColor.OpositeColor());
             LblActualColor.Text = actualColor.GetColor();
@@ -68,6 +71,9 @@ namespace ColorThemeCreator
             TrackBarRed.Value = tempColor.Item1;
             TrackBarGreen.Value = tempColor.Item2;
             TrackBarBlue.Value = tempColor.Item3;
+            LblRedValue.Text = TrackBarRed.Value.ToString();
+            LblGreenValue.Text = TrackBarGreen.Value.ToString();
+            LblBlueValue.Text = TrackBarBlue.Value.ToString();
             LblActualColor.BackColor = Color.ColorFromString(actualColor.GetColor());
             LblActualColor.ForeColor = Color.ColorFromString(actualColor.OpositeColor());
             LblActualColor.Text = actualColor.GetColor();
@@ -339,6 +345,9 @@ namespace ColorThemeCreator
                     ChangeColor(LblColor29, new Color(x.ChildNodes[28].InnerText));
                     ChangeColor(LblColor30, new Color(x.ChildNodes[29].InnerText));
                     ChangeBackgroundColor(new Color(x.ChildNodes[30].InnerText));
+                    // the selected cell, or the background that LblActualColor now shows, loads its new colour on the track bars
+                    if (lastSelected.Parent != null)
+                        ChargeColor(lastSelected);
                 }
             }
         }
@@ -348,9 +357,16 @@ namespace ColorThemeCreator
             OpenFileDialog openFileDialog = new OpenFileDialog();
             DialogResult resultat = openFileDialog.ShowDialog();
             if (resultat == DialogResult.OK)
-                ChargeThemes(openFileDialog.FileName);
-            else
-                MessageBox.Show("Erreur de chargement.", "le fichiers de thèmes n'as pas pus être chargé.", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            {
+                try
+                {
+                    ChargeThemes(openFileDialog.FileName);
+                }
+                catch (Exception)
+                {
+                    MessageBox.Show("le fichiers de thèmes n'as pas pus être chargé.", "Erreur de chargement.", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                }
+            }
         }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -79,6 +80,44 @@ namespace ColorThemeCreator.Tests
             Get<Button>(form, "SaveBtn").PerformClick();
         }
 
+        // Clicks "Charger" while a timer answers the dialogs it opens: the file dialog opens the given file, or is cancelled if null;
+        // each message box is closed and its caption kept. Mono's file dialog starts in the folder it was last in, which a test
+        // may have deleted since, so it first goes to the file's folder.
+        static List<string> Charge(Form1 form, string file)
+        {
+            List<string> captions = new List<string>();
+            bool inFolder = false;
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (sender, e) =>
+                {
+                    foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        ComboBox name = dialog.Controls.OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+                        if (name == null)
+                        {
+                            captions.Add(dialog.Text);
+                            dialog.Close();
+                            continue;
+                        }
+                        if (file != null)
+                            name.Text = inFolder ? file : Path.GetDirectoryName(file);
+                        inFolder = true;
+                        Button button = dialog.Controls.OfType<Button>().First(b => b.Text == (file == null ? "Cancel" : "Open"));
+                        dialog.BeginInvoke((Action)button.PerformClick);
+                    }
+                };
+                timer.Start();
+                Get<Button>(form, "BtnLoad").PerformClick();
+            }
+            return captions;
+        }
+
+        static string[] Values(Form1 form)
+        {
+            return new[] { "LblRedValue", "LblGreenValue", "LblBlueValue" }.Select(n => Get<Label>(form, n).Text).ToArray();
+        }
+
         static string[] Theme(string cell2, string cell30)
         {
             string[] colors = Enumerable.Repeat("#000000", 30).ToArray();
@@ -118,10 +157,14 @@ namespace ColorThemeCreator.Tests
                 Assert.Equal("#0A0B0C", cell.Text);
                 Assert.Equal(System.Drawing.Color.FromArgb(10, 11, 12).ToArgb(), cell.BackColor.ToArgb());
                 Assert.Equal("#0A0B0C", Get<Label>(form, "LblActualColor").Text);
-                Assert.Equal(new[] { "10", "11", "12" }, new[] { "LblRedValue", "LblGreenValue", "LblBlueValue" }.Select(n => Get<Label>(form, n).Text));
+                Assert.Equal(new[] { "10", "11", "12" }, Values(form));
                 Assert.Equal(BorderStyle.FixedSingle, cell.BorderStyle);
                 Assert.Equal(BorderStyle.None, Get<Label>(form, "LblColor1").BorderStyle);
                 Assert.Equal("#000000", Get<Label>(form, "LblColor1").Text);
+
+                // the value labels follow the track bars to the colour of the cell clicked
+                Click(form, "LblColor1");
+                Assert.Equal(new[] { "0", "0", "0" }, Values(form));
             }
         }
 
@@ -141,18 +184,29 @@ namespace ColorThemeCreator.Tests
                 Move(form, "TrackBarGreen", 100);
                 Assert.Equal("#006400", Get<Label>(form, "LblColor5").Text);
                 Assert.Equal(System.Drawing.Color.FromArgb(200, 0, 0).ToArgb(), table.BackColor.ToArgb());
+
+                Click(form, "TLPColorTable");
+                Assert.Equal(new[] { "200", "0", "0" }, Values(form));
             }
         }
 
         [Fact]
-        public void ChargeThemesListsTheThemesOfAnotherFile()
+        public void ChargerListsTheThemesOfTheFileChosenAndWarnsOnlyWhenItCannotBeLoaded()
         {
             using (Form1 form = Start(Themes("Night")))
             {
+                ListBox list = Get<ListBox>(form, "ListBoxTheme");
+                Assert.Empty(Charge(form, null));
+                Assert.Equal(new object[] { "Night" }, list.Items.Cast<object>());
+
+                string notes = Path.Combine(folder, "notes.txt");
+                File.WriteAllText(notes, "Night and Day");
+                Assert.Equal(new[] { "Erreur de chargement." }, Charge(form, notes));
+
                 string other = Path.Combine(folder, "other.xml");
                 File.WriteAllText(other, Themes("Day", "Sea"));
-                form.ChargeThemes(other);
-                Assert.Equal(new object[] { "Day", "Sea" }, Get<ListBox>(form, "ListBoxTheme").Items.Cast<object>());
+                Assert.Empty(Charge(form, other));
+                Assert.Equal(new object[] { "Day", "Sea" }, list.Items.Cast<object>());
             }
         }
 
@@ -198,14 +252,21 @@ namespace ColorThemeCreator.Tests
             {
                 ListBox list = Get<ListBox>(form, "ListBoxTheme");
                 TableLayoutPanel table = Get<TableLayoutPanel>(form, "TLPColorTable");
+                Click(form, "LblColor30");
                 list.SelectedIndex = list.Items.IndexOf("Night");
                 Assert.Equal(Theme("#C80000", "#006400"), Cells(form));
                 Assert.Equal(System.Drawing.Color.FromArgb(0, 0, 50).ToArgb(), table.BackColor.ToArgb());
+                // the track bars start from the theme's colour of the cell or the background selected
+                Move(form, "TrackBarRed", 10);
+                Assert.Equal("#0A6400", Get<Label>(form, "LblColor30").Text);
 
+                Click(form, "TLPColorTable");
                 list.SelectedIndex = list.Items.IndexOf("Day");
                 Assert.Equal(Theme("#C80000", "#000000"), Cells(form));
                 Assert.Equal(System.Drawing.Color.Black.ToArgb(), table.BackColor.ToArgb());
                 Assert.Equal("Day", Get<TextBox>(form, "TextBoxName").Text);
+                Move(form, "TrackBarRed", 10);
+                Assert.Equal(System.Drawing.Color.FromArgb(10, 0, 0).ToArgb(), table.BackColor.ToArgb());
             }
         }
     }
