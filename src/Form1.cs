@@ -358,6 +358,7 @@ namespace ColorThemeCreator
             DialogResult resultat = openFileDialog.ShowDialog();
             if (resultat == DialogResult.OK)
             {
+                string previousPath = xmlPath;
                 try
                 {
                     ChargeThemes(openFileDialog.FileName);
@@ -365,6 +366,12 @@ namespace ColorThemeCreator
                 catch (Exception)
                 {
                     MessageBox.Show("le fichiers de thèmes n'as pas pus être chargé.", "Erreur de chargement.", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    // the themes file open before stays open, as at start
+                    xmlPath = previousPath;
+                    if (File.Exists(xmlPath))
+                        ChargeThemes(xmlPath);
+                    else
+                        doc.LoadXml("<themes />");
                 }
             }
         }

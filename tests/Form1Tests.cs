@@ -202,6 +202,10 @@ namespace ColorThemeCreator.Tests
                 string notes = Path.Combine(folder, "notes.txt");
                 File.WriteAllText(notes, "Night and Day");
                 Assert.Equal(new[] { "Erreur de chargement." }, Charge(form, notes));
+                // the themes file open before stays open: its list, and "Sauvegarder" into it
+                Assert.Equal(new object[] { "Night" }, list.Items.Cast<object>());
+                Save(form, "Day");
+                Assert.Equal(new object[] { "Night", "Day" }, list.Items.Cast<object>());
 
                 string other = Path.Combine(folder, "other.xml");
                 File.WriteAllText(other, Themes("Day", "Sea"));
